@@ -85,8 +85,13 @@ namespace System.Workflow.Activities
 		{
 			get
 			{
-				return this.InterfaceType.FullName + "." + this.EventName;
+				return HandleExternalEventActivity.QueueNameOf(this.InterfaceType, this.EventName);
 			}
+		}
+
+		internal static string QueueNameOf(Type interfaceType, string eventName)
+		{
+			return interfaceType.FullName + "." + eventName;
 		}
 
 		public void Subscribe(ActivityExecutionContext parentContext, IActivityEventListener<QueueEventArgs> parentEventHandler)
@@ -134,7 +139,7 @@ namespace System.Workflow.Activities
 				{
 					foreach (EventInfo info in contract.GetEvents())
 					{
-						string queueName = contract.FullName + "." + info.Name;
+						string queueName = HandleExternalEventActivity.QueueNameOf(contract, info.Name);
 						info.AddEventHandler(service, new EventHandler<ExternalDataEventArgs>((sender, e) => this.Runtime.GetWorkflow(e.InstanceId).EnqueueItem(queueName, e, null, null)));
 					}
 				}
